@@ -145,6 +145,23 @@ namespace Peldevio.ApplicationFramework.Generated
         }
 
         /// <summary>
+        /// Creates Data Bindings between components, exept DataDictionary.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public virtual void ConnectDataBindings()
+        {
+            #region User Code Begin (22)
+
+            #endregion
+            Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding1;
+            binding1 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AlarmTag_FaultInMesuredProfile"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.DataBindings.Add(binding1);
+            Peldevio.ApplicationFramework.Common.Data.DynamicBinding binding2;
+            binding2 = new Peldevio.ApplicationFramework.Common.Data.DynamicBinding("Value", Peldevio.ApplicationFramework.Common.Data.DataItemProxyFactory.CreateProxy("Tags.AlarmInfo_ProfileName"), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never, Peldevio.ApplicationFramework.Common.Dynamics.VariantValueConverterCF.Default);
+            this.DynamicStringItem1.DataBindings.Add(binding2);
+        }
+
+        /// <summary>
         /// Initializes a new objects, which used in this sheet
         /// </summary>
         private void InitializeObjectCreations()
@@ -207,7 +224,7 @@ namespace Peldevio.ApplicationFramework.Generated
             //
             this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.AcknowledgeRequired = true;
             // With an Equal comparison the item matches one exact value, the TriggerValue set
-            // below. A neighbouring value such as 89 or 91 does not match.
+            // below: the flag's on value, true, which Image writes on a failed profile.
             this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.ComparerType = Peldevio.ApplicationFramework.Interfaces.ComparerTypes.Equal;
             this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.Contacts = null;
             // The same text is repeated in DynamicString2.Text and as the default for StaticText
@@ -231,7 +248,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.Name = "QualetyControllVision_AlarmItem_FaultInMesuredProfile";
             this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.OutputDevices = null;
             this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.RepeatCount = false;
-            this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.TriggerValue = (object)90;
+            this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.TriggerValue = (object)true;
             // Subscribed before the item joins the group, so the handler is in place before
             // EndInit runs and before the group is added to AlarmGroups.
             this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.AlarmActive += new System.EventHandler(this.QualetyControllVision_AlarmItem_FaultInMesuredProfile_AlarmActive);
