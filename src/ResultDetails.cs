@@ -672,7 +672,7 @@ namespace Peldevio.ApplicationFramework.Generated
 				// file is missing. Any other load failure leaves it hidden and keeps the previous
 				// image.
 				Text_NoDrawing.Visible = false;
-				Bitmap drawing = new Bitmap(filePath);
+				Bitmap drawing = (Bitmap)System.Drawing.Image.FromFile(filePath);
 				PictureBox_Drawing.Image = drawing;
 			}
 			catch (ArgumentException)

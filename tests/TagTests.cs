@@ -50,6 +50,7 @@ namespace HMI.Tests
         [Fact]
         public void A_bound_label_follows_its_tag()
         {
+            Panel.Prepare();
             File.WriteAllText(Panel.Files + @"\profileDetails.txt", "");
             var details = Panel.Screen<ResultDetails>();
             Globals.Tags.Application_gvlProfileRecipes_loadedProfile_drawingNo.Value = "D-100";
