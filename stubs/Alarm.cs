@@ -339,12 +339,6 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
             }
         }
 
-        /// <summary>The rows shown: one per alarm event, the cells by the columns' mapping names.</summary>
-        public ListView.ListViewItemCollection Rows
-        {
-            get { return m_Grid.Items; }
-        }
-
         public void BeginInit() { }
 
         public void EndInit()

@@ -38,6 +38,41 @@ namespace HMI.Tests
             }
         }
 
+        private static void RunGo()
+        {
+            Panel.Prepare();
+            bool shown = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                StartScreen start = Application.OpenForms.OfType<StartScreen>().FirstOrDefault(f => f.Visible);
+                if (start == null)
+                    return;
+                timer.Stop();
+                shown = true;
+                start.Close();
+            };
+            timer.Start();
+            GlobalsBase.Instance = new Globals();
+            GlobalsBase.Instance.Go("", "", new string[0], new[] { "Tags", "CloudConfiguration", "AlarmServer" }, new string[0], () => Globals.StartScreen);
+            AppDomain.CurrentDomain.SetData("shown", shown);
+        }
+
+        [Fact]
+        public void Go_shows_StartScreen_and_runs_until_the_last_screen_closes()
+        {
+            AppDomain domain = AppDomain.CreateDomain("go", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(RunGo);
+                Assert.True((bool)domain.GetData("shown"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
         [Fact]
         public void Behind_the_gate_StartScreen_opens_and_each_component_is_made_once()
         {
