@@ -61,6 +61,7 @@ namespace HMI.Tests
             var image = NewProduction();
             Recipe();
             int alarms = 0;
+            Tags.AlarmTag_FaultInMesuredProfile.Value = false;
             Tags.AlarmTag_FaultInMesuredProfile.ValueOn += delegate { alarms++; };
             Measure("p1", 10.2, 20.5, 7);
             Measure("p2", 10.2, 22, 7);
