@@ -26,7 +26,7 @@ namespace HMI.Tests
             string folder = Path.Combine(Path.GetTempPath(), "hmi-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Environment.CurrentDirectory = folder;
-            foreach (string entry in new[] { Raw, Result, Filtered, Files + @"\Drawings" })
+            foreach (string entry in new[] { Raw, Result, Filtered })
                 Directory.CreateDirectory(entry);
             File.WriteAllText(Files + @"\profiles.txt", "");
         }
