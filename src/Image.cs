@@ -756,7 +756,7 @@ namespace Peldevio.ApplicationFramework.Generated
                 profileTags = new GetProfileTags().getTags();
                 recipeTags = new GetRecipeTags().getTags();
                 
-                // Throws if profiles.txt does not exist, because loadProfiles has no fallback.
+                // On the first run profiles.txt does not exist yet and the list starts empty.
                 profiles = loadProfiles();
                 updateList();
 
@@ -795,10 +795,14 @@ namespace Peldevio.ApplicationFramework.Generated
         private void deleteLastProfile()
         {
             // Removes the oldest profile and its raw, result and filtered image files. It expects
-            // profiles to be non-empty and to hold three paths.
-            System.IO.File.Delete(profiles[0].getFilePaths()[0]);
-            System.IO.File.Delete(profiles[0].getFilePaths()[1]);
-            System.IO.File.Delete(profiles[0].getFilePaths()[2]);
+            // profiles to be non-empty and to hold three paths; an empty path, left by an empty
+            // image folder, has no file to delete.
+            if (profiles[0].getFilePaths()[0] != "")
+                System.IO.File.Delete(profiles[0].getFilePaths()[0]);
+            if (profiles[0].getFilePaths()[1] != "")
+                System.IO.File.Delete(profiles[0].getFilePaths()[1]);
+            if (profiles[0].getFilePaths()[2] != "")
+                System.IO.File.Delete(profiles[0].getFilePaths()[2]);
             profiles.RemoveAt(0);
         }
 
@@ -1027,13 +1031,18 @@ namespace Peldevio.ApplicationFramework.Generated
 
         /// <summary>
         /// A bad or empty path, such as "" from getNewestImage, leaves the previous image shown.
+        /// The picture is a copy, so the image file stays free to delete, and the previous one is
+        /// released.
         /// </summary>
         private void displayImage(String filePath)
         {
             try
             {
-                Bitmap bmp = new Bitmap(filePath);
-                PictureBox.Image = bmp;
+                System.Drawing.Image previous = PictureBox.Image;
+                using (Bitmap bmp = new Bitmap(filePath))
+                    PictureBox.Image = new Bitmap(bmp);
+                if (previous != null)
+                    previous.Dispose();
             }
             catch (System.ArgumentException) { }
             catch (System.IO.FileNotFoundException) { }
@@ -1169,6 +1178,8 @@ namespace Peldevio.ApplicationFramework.Generated
             // Reads the buffer written by saveProfiles. Each profile ends with ';', its five
             // fields are split by '§' and every value ends with ','. Characters after the last ';'
             // are dropped, so a truncated final record is ignored.
+            if (!System.IO.File.Exists(@"FlashDrive\Project\Project Files\profiles.txt"))
+                return new List<Profile>();
             System.IO.StreamReader file = new System.IO.StreamReader(@"FlashDrive\Project\Project Files\profiles.txt");
             String text = file.ReadToEnd();
             file.Close();

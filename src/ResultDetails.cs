@@ -605,10 +605,14 @@ namespace Peldevio.ApplicationFramework.Generated
 		private void loadImageDetails()
 		{
 			// Reads the whole file again on every open, so edits made while the screen is cached
-			// show up the next time it opens.
-			System.IO.StreamReader myFile = new System.IO.StreamReader(pathProfileDetails);
-			string myFileText = myFile.ReadToEnd();
-			myFile.Close();
+			// show up the next time it opens. A missing file gives an empty list.
+			string myFileText = "";
+			if (System.IO.File.Exists(pathProfileDetails))
+			{
+				System.IO.StreamReader myFile = new System.IO.StreamReader(pathProfileDetails);
+				myFileText = myFile.ReadToEnd();
+				myFile.Close();
+			}
 
 			int group = 0;
 			string nr = "";
@@ -668,12 +672,15 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			try
 			{
-				// The "no drawing" label is hidden before loading and shown again only when the
-				// file is missing. Any other load failure leaves it hidden and keeps the previous
-				// image.
+				// The "no drawing" label is hidden before loading and shown again, with no drawing,
+				// only when the file is missing. Any other load failure leaves it hidden and keeps
+				// the previous image. A replaced drawing is released.
 				Text_NoDrawing.Visible = false;
 				Bitmap drawing = (Bitmap)System.Drawing.Image.FromFile(filePath);
+				System.Drawing.Image previous = PictureBox_Drawing.Image;
 				PictureBox_Drawing.Image = drawing;
+				if (previous != null)
+					previous.Dispose();
 			}
 			catch (ArgumentException)
 			{
@@ -682,6 +689,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			catch (System.IO.FileNotFoundException)
 			{
 				Text_NoDrawing.Visible = true;
+				PictureBox_Drawing.Image = null;
 			}
 		}
 #endregion

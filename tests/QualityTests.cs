@@ -78,6 +78,12 @@ namespace HMI.Tests
             var fresh = new Image();
             fresh.Adapter.Show();
             Assert.Equal(Rows(list), Rows(Panel.Field<ListView>(fresh, "m_ListView")));
+
+            File.Delete(Panel.Files + @"\profiles.txt");
+            var first = new Image();
+            first.Adapter.Show();
+            Measure("p3", 10);
+            Assert.Equal(new[] { "RawImage/p3.bmp PASS" }, Rows(Panel.Field<ListView>(first, "m_ListView")));
         }
 
         [Fact]
@@ -103,11 +109,15 @@ namespace HMI.Tests
             Panel.Click(image, "m_Button_Fullscreen");
             Assert.Equal(normal, picture.Size);
 
+            var details = Panel.Screen<ResultDetails>();
+            var rows = Panel.Field<ListView>(details, "m_ListView");
+            File.Delete(Panel.Files + @"\profileDetails.txt");
+            Globals.ResultDetails.Show();
+            Assert.Empty(rows.Items);
+
             Tags.SystemTagLatestLoadedRecipeName.Value = "Q1";
             Panel.Click(image, "m_Button_DetailedInfo");
-            var details = Panel.Screen<ResultDetails>();
             Assert.True(details.Visible, "details");
-            var rows = Panel.Field<ListView>(details, "m_ListView");
             Assert.Equal(new[] { "A 10 9.5 0.5 PASS", "B 20 22 1 FAIL" }, Rows(rows));
             Assert.True(Panel.Field<Label>(details, "m_Text_NoDrawing").Visible, "nodrawing");
             Panel.Click(details, "m_RadioButton_displayFaults");
@@ -119,6 +129,10 @@ namespace HMI.Tests
             Globals.ResultDetails.Show();
             Assert.False(Panel.Field<Label>(details, "m_Text_NoDrawing").Visible);
             Assert.NotNull(Panel.Field<PictureBox>(details, "m_PictureBox_Drawing").Image);
+            Tags.SystemTagLatestLoadedRecipeName.Value = "Q2";
+            Globals.ResultDetails.Show();
+            Assert.True(Panel.Field<Label>(details, "m_Text_NoDrawing").Visible, "nodrawing Q2");
+            Assert.Null(Panel.Field<PictureBox>(details, "m_PictureBox_Drawing").Image);
             Panel.Click(details, "m_Button");
             Assert.True(image.Visible, "back");
         }
@@ -139,6 +153,9 @@ namespace HMI.Tests
         {
             var image = NewProduction();
             Recipe();
+            // A measurement whose images the camera did not store.
+            Tags.Application_gvlHMI_HMI_newData.Value = false;
+            Tags.Application_gvlHMI_HMI_newData.Value = true;
             for (int i = 0; i < 51; i++)
                 Measure("p" + i.ToString("00"), 10);
             var list = Panel.Field<ListView>(image, "m_ListView");
