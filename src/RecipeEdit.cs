@@ -812,6 +812,7 @@ namespace Peldevio.ApplicationFramework.Generated
           // and 2 end up as adjacent rows with the same color.
           if (index / 5 % 2 != 0)
             listViewItem.BackColor = Color.LightSkyBlue;
+          listViewItem.Tag = (object) index;
           this.ListView.Items.Add(listViewItem);
         }
       }
@@ -828,10 +829,9 @@ namespace Peldevio.ApplicationFramework.Generated
         this.TextBox_Tollerance.Text = this.ListView.FocusedItem.SubItems[2].Text;
         this.TextBox_SceneUnit.Text = this.ListView.FocusedItem.SubItems[3].Text;
         this.TextBox_DataNumber.Text = this.ListView.FocusedItem.SubItems[4].Text;
-        // The first tag anywhere in the list whose value equals the identifier text is taken as
-        // the feature's identifier tag. The OK handler writes to the four tags after it.
-        GlobalDataItem globalDataItem = this.recipieTags.Find((Predicate<GlobalDataItem>) (x => x.Value == (VariantValue) this.ListView.FocusedItem.SubItems[0].Text));
-        this.currentFeatureIndex = this.recipieTags.IndexOf(globalDataItem);
+        // The row keeps the index of its feature's identifier tag. The OK handler writes to the
+        // four tags after it.
+        this.currentFeatureIndex = (int) this.ListView.FocusedItem.Tag;
       }
       catch (NullReferenceException ex)
       {
@@ -864,6 +864,10 @@ namespace Peldevio.ApplicationFramework.Generated
         {
           int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
         }
+        catch (OverflowException ex)
+        {
+          int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+        }
         // Blocks the UI thread for 100 ms before updateList reads every tag back.
         Thread.Sleep(100);
         this.updateList();
@@ -884,8 +888,7 @@ namespace Peldevio.ApplicationFramework.Generated
       try
       {
         // The drawing number is written as text, while group and scene must parse as ints. If
-        // group fails, scene and description are not written, and the save below still runs after
-        // the message.
+        // group or scene fails, the message is shown and nothing is saved, exported or reloaded.
         Globals.Tags.Application_gvlProfileRecipes_loadedProfile_drawingNo.Value = (VariantValue) this.TextBox_DrawingNr.Text;
         Globals.Tags.Application_gvlProfileRecipes_loadedProfile_group.Value = (VariantValue) int.Parse(this.TextBox_GroupNr.Text);
         Globals.Tags.Application_gvlProfileRecipes_loadedProfile_scene.Value = (VariantValue) int.Parse(this.TextBox_SceneNr.Text);
@@ -894,14 +897,22 @@ namespace Peldevio.ApplicationFramework.Generated
       catch (ArgumentNullException ex)
       {
         int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+        return;
       }
       catch (FormatException ex)
       {
         int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+        return;
       }
       catch (ArgumentException ex)
       {
         int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+        return;
+      }
+      catch (OverflowException ex)
+      {
+        int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+        return;
       }
       // Save, export and reload all use the latest loaded recipe name. Saving comes first so the
       // export and the reload include the tag values just written.

@@ -31,6 +31,7 @@ namespace HMI.Tests
         /// <summary>Leaves only the first two features with an identifier, saved and loaded as recipe name.</summary>
         private static void LoadTwoFeatures(string name)
         {
+            Panel.Prepare();
             foreach (var tag in new GetRecipeTags().getTags().Where((t, i) => i % 5 == 0))
                 tag.Value = "";
             Tags.Application_gvlProfileRecipes_loadedProfile_data_0__identifier.Value = "A";
@@ -109,6 +110,14 @@ namespace HMI.Tests
             Assert.Equal(2, list.Items.Count);
             Assert.Equal(new[] { "A", "10", "0.5", "1", "7" }, list.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
 
+            Tags.Application_gvlProfileRecipes_loadedProfile_data_1__identifier.Value = "7";
+            Globals.RecipeEdit.Show();
+            Select(list, 1);
+            Panel.Field<TextBox>(edit, "m_TextBox_Value").Text = "3";
+            Panel.Click(edit, "m_Button_OkEditFeature");
+            Assert.Equal("7", Tags.Application_gvlProfileRecipes_loadedProfile_data_1__identifier.Value.String);
+            Assert.Equal("3", Tags.Application_gvlProfileRecipes_loadedProfile_data_1__value.Value.String);
+
             Select(list, 0);
             Assert.Equal("0.5", Panel.Field<TextBox>(edit, "m_TextBox_Tollerance").Text);
             Panel.Field<TextBox>(edit, "m_TextBox_Value").Text = "12.5";
@@ -141,6 +150,18 @@ namespace HMI.Tests
             Assert.True(Panel.Screen<RecipeProfileScreen>().Visible);
         }
 
+        /// <summary>Clicks the button and returns the texts of the message box it shows, closing it.</summary>
+        private static string Message(RecipeEdit edit, string button)
+        {
+            string message = null;
+            Panel.Answering(box =>
+            {
+                message = string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(box) as string));
+                box.Close();
+            }, () => Panel.Click(edit, button));
+            return message;
+        }
+
         [Fact]
         public void A_bad_number_shows_the_parse_message_and_writes_no_later_field()
         {
@@ -151,16 +172,21 @@ namespace HMI.Tests
             Panel.Field<TextBox>(edit, "m_TextBox_Value").Text = "11";
             Panel.Field<TextBox>(edit, "m_TextBox_Tollerance").Text = "wide";
             Panel.Field<TextBox>(edit, "m_TextBox_SceneUnit").Text = "5";
-            string message = null;
-            Panel.Answering(box =>
-            {
-                message = string.Join("|", box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(f => f.GetValue(box) as string));
-                box.Close();
-            }, () => Panel.Click(edit, "m_Button_OkEditFeature"));
-            Assert.Contains("Unable to parse", message);
+            Assert.Contains("Unable to parse", Message(edit, "m_Button_OkEditFeature"));
             Assert.Equal("11", Tags.Application_gvlProfileRecipes_loadedProfile_data_0__value.Value.String);
             Assert.Equal("0.5", Tags.Application_gvlProfileRecipes_loadedProfile_data_0__tolerance.Value.String);
             Assert.Equal("1", Tags.Application_gvlProfileRecipes_loadedProfile_data_0__unit.Value.String);
+
+            Select(Panel.Field<ListView>(edit, "m_ListView"), 0);
+            Panel.Field<TextBox>(edit, "m_TextBox_SceneUnit").Text = "99999999999";
+            Assert.Contains("Unable to parse", Message(edit, "m_Button_OkEditFeature"));
+
+            Panel.Field<TextBox>(edit, "m_TextBox_DrawingNr").Text = "DN-partial";
+            Panel.Field<TextBox>(edit, "m_TextBox_GroupNr").Text = "three";
+            Assert.Contains("Unable to parse", Message(edit, "m_Button_OkDescriptionEdit"));
+            Assert.True(edit.Visible, "edit stays open");
+            Globals.RecipeProfile.LoadRecipe("E2");
+            Assert.NotEqual("DN-partial", Tags.Application_gvlProfileRecipes_loadedProfile_drawingNo.Value.String);
         }
 
         [Fact]
