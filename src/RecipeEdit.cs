@@ -207,7 +207,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_Rectangle1).BlinkDynamicsValue = false;
       ((BaseObject) this.m_Rectangle1).DelayMouseInputPeriod = 0;
       ((BaseObject) this.m_Rectangle1).EnabledDynamicsValue = true;
-      ((ShapeCF) this.m_Rectangle1).Fill = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((ShapeCF) this.m_Rectangle1).Fill = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_Rectangle1).Height = 536;
       ((BaseObject) this.m_Rectangle1).Left = 395;
       ((BaseObject) this.m_Rectangle1).Name = "m_Rectangle1";
@@ -221,7 +221,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_EditBox).BlinkDynamicsValue = false;
       ((BaseObject) this.m_EditBox).DelayMouseInputPeriod = 0;
       ((BaseObject) this.m_EditBox).EnabledDynamicsValue = true;
-      ((ShapeCF) this.m_EditBox).Fill = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((ShapeCF) this.m_EditBox).Fill = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_EditBox).Height = 144;
       ((BaseObject) this.m_EditBox).Left = 395;
       ((BaseObject) this.m_EditBox).Name = "m_EditBox";
@@ -259,7 +259,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_Rectangle).BlinkDynamicsValue = false;
       ((BaseObject) this.m_Rectangle).DelayMouseInputPeriod = 0;
       ((BaseObject) this.m_Rectangle).EnabledDynamicsValue = true;
-      ((ShapeCF) this.m_Rectangle).Fill = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((ShapeCF) this.m_Rectangle).Fill = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_Rectangle).Height = 695;
       ((BaseObject) this.m_Rectangle).Left = 20;
       ((BaseObject) this.m_Rectangle).Name = "m_Rectangle";
@@ -317,7 +317,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_Text3).Top = 424;
       ((BaseObject) this.m_Text3).VisibleDynamicsValue = true;
       ((BaseObject) this.m_Text3).Width = 65;
-      ((TextBase) this.m_Button_OkDescriptionEdit).Background = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((TextBase) this.m_Button_OkDescriptionEdit).Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_Button_OkDescriptionEdit).BlinkDynamicsValue = false;
       ((TextBase) this.m_Button_OkDescriptionEdit).BorderBrush = new BrushCF(Color.FromArgb(0, 0, 0), Color.Empty, FillDirection.LeftToRight);
       ((TextBase) this.m_Button_OkDescriptionEdit).BorderThickness = new ThicknessCF(5.0, 5.0, 5.0, 5.0);
@@ -326,7 +326,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((FontObject) this.m_Button_OkDescriptionEdit).FontSizePixels = 24;
       ((TextRenderableControlCF) this.m_Button_OkDescriptionEdit).ForceTransparency = true;
       ((BaseObject) this.m_Button_OkDescriptionEdit).Height = 64;
-      ((TextRenderableControlCF) this.m_Button_OkDescriptionEdit).IndicatorMargin = (ThicknessCF) null;
+      ((TextRenderableControlCF) this.m_Button_OkDescriptionEdit).IndicatorMargin = null;
       ((BaseObject) this.m_Button_OkDescriptionEdit).Left = 213;
       ((BaseObject) this.m_Button_OkDescriptionEdit).Name = "m_Button_OkDescriptionEdit";
       ((TextRenderableControlCF) this.m_Button_OkDescriptionEdit).RequiresTransparency = true;
@@ -353,7 +353,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_Text4).Top = 93;
       ((BaseObject) this.m_Text4).VisibleDynamicsValue = true;
       ((BaseObject) this.m_Text4).Width = 53;
-      ((TextBase) this.m_Button_Cancel).Background = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((TextBase) this.m_Button_Cancel).Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_Button_Cancel).BlinkDynamicsValue = false;
       ((TextBase) this.m_Button_Cancel).BorderBrush = new BrushCF(Color.FromArgb(0, 0, 0), Color.Empty, FillDirection.LeftToRight);
       ((TextBase) this.m_Button_Cancel).BorderThickness = new ThicknessCF(5.0, 5.0, 5.0, 5.0);
@@ -362,7 +362,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((FontObject) this.m_Button_Cancel).FontSizePixels = 24;
       ((TextRenderableControlCF) this.m_Button_Cancel).ForceTransparency = true;
       ((BaseObject) this.m_Button_Cancel).Height = 65;
-      ((TextRenderableControlCF) this.m_Button_Cancel).IndicatorMargin = (ThicknessCF) null;
+      ((TextRenderableControlCF) this.m_Button_Cancel).IndicatorMargin = null;
       ((BaseObject) this.m_Button_Cancel).Left = 32;
       ((BaseObject) this.m_Button_Cancel).Name = "m_Button_Cancel";
       ((TextRenderableControlCF) this.m_Button_Cancel).RequiresTransparency = true;
@@ -377,7 +377,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_Button_Cancel).VisibleDynamicsValue = true;
       this.m_Button_Cancel.VisualPropertiesHashCode = -304213849;
       ((BaseObject) this.m_Button_Cancel).Width = 150;
-      ((TextBase) this.m_TextBox_Value).Background = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((TextBase) this.m_TextBox_Value).Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_TextBox_Value).BlinkDynamicsValue = false;
       ((TextBase) this.m_TextBox_Value).BorderBrush = new BrushCF(Color.FromArgb(143, 164, 190), Color.Empty, FillDirection.LeftToRight);
       ((TextBase) this.m_TextBox_Value).BorderThickness = new ThicknessCF(1.0, 1.0, 1.0, 1.0);
@@ -392,7 +392,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_TextBox_Value).Top = 722;
       ((BaseObject) this.m_TextBox_Value).VisibleDynamicsValue = true;
       ((BaseObject) this.m_TextBox_Value).Width = 130;
-      ((TextBase) this.m_TextBox_Tollerance).Background = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((TextBase) this.m_TextBox_Tollerance).Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_TextBox_Tollerance).BlinkDynamicsValue = false;
       ((TextBase) this.m_TextBox_Tollerance).BorderBrush = new BrushCF(Color.FromArgb(143, 164, 190), Color.Empty, FillDirection.LeftToRight);
       ((TextBase) this.m_TextBox_Tollerance).BorderThickness = new ThicknessCF(1.0, 1.0, 1.0, 1.0);
@@ -407,7 +407,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_TextBox_Tollerance).Top = 722;
       ((BaseObject) this.m_TextBox_Tollerance).VisibleDynamicsValue = true;
       ((BaseObject) this.m_TextBox_Tollerance).Width = 130;
-      ((TextBase) this.m_TextBox_SceneUnit).Background = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((TextBase) this.m_TextBox_SceneUnit).Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_TextBox_SceneUnit).BlinkDynamicsValue = false;
       ((TextBase) this.m_TextBox_SceneUnit).BorderBrush = new BrushCF(Color.FromArgb(143, 164, 190), Color.Empty, FillDirection.LeftToRight);
       ((TextBase) this.m_TextBox_SceneUnit).BorderThickness = new ThicknessCF(1.0, 1.0, 1.0, 1.0);
@@ -422,7 +422,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_TextBox_SceneUnit).Top = 722;
       ((BaseObject) this.m_TextBox_SceneUnit).VisibleDynamicsValue = true;
       ((BaseObject) this.m_TextBox_SceneUnit).Width = 130;
-      ((TextBase) this.m_TextBox_DataNumber).Background = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((TextBase) this.m_TextBox_DataNumber).Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_TextBox_DataNumber).BlinkDynamicsValue = false;
       ((TextBase) this.m_TextBox_DataNumber).BorderBrush = new BrushCF(Color.FromArgb(143, 164, 190), Color.Empty, FillDirection.LeftToRight);
       ((TextBase) this.m_TextBox_DataNumber).BorderThickness = new ThicknessCF(1.0, 1.0, 1.0, 1.0);
@@ -437,7 +437,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_TextBox_DataNumber).Top = 722;
       ((BaseObject) this.m_TextBox_DataNumber).VisibleDynamicsValue = true;
       ((BaseObject) this.m_TextBox_DataNumber).Width = 130;
-      ((TextBase) this.m_TextBox_Description).Background = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((TextBase) this.m_TextBox_Description).Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_TextBox_Description).BlinkDynamicsValue = false;
       ((TextBase) this.m_TextBox_Description).BorderBrush = new BrushCF(Color.FromArgb(143, 164, 190), Color.Empty, FillDirection.LeftToRight);
       ((TextBase) this.m_TextBox_Description).BorderThickness = new ThicknessCF(1.0, 1.0, 1.0, 1.0);
@@ -452,7 +452,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_TextBox_Description).Top = 462;
       ((BaseObject) this.m_TextBox_Description).VisibleDynamicsValue = true;
       ((BaseObject) this.m_TextBox_Description).Width = 312;
-      ((TextBase) this.m_TextBox_SceneNr).Background = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((TextBase) this.m_TextBox_SceneNr).Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_TextBox_SceneNr).BlinkDynamicsValue = false;
       ((TextBase) this.m_TextBox_SceneNr).BorderBrush = new BrushCF(Color.FromArgb(143, 164, 190), Color.Empty, FillDirection.LeftToRight);
       ((TextBase) this.m_TextBox_SceneNr).BorderThickness = new ThicknessCF(1.0, 1.0, 1.0, 1.0);
@@ -467,7 +467,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_TextBox_SceneNr).Top = 358;
       ((BaseObject) this.m_TextBox_SceneNr).VisibleDynamicsValue = true;
       ((BaseObject) this.m_TextBox_SceneNr).Width = 160;
-      ((TextBase) this.m_TextBox_GroupNr).Background = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((TextBase) this.m_TextBox_GroupNr).Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_TextBox_GroupNr).BlinkDynamicsValue = false;
       ((TextBase) this.m_TextBox_GroupNr).BorderBrush = new BrushCF(Color.FromArgb(143, 164, 190), Color.Empty, FillDirection.LeftToRight);
       ((TextBase) this.m_TextBox_GroupNr).BorderThickness = new ThicknessCF(1.0, 1.0, 1.0, 1.0);
@@ -482,7 +482,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_TextBox_GroupNr).Top = 255;
       ((BaseObject) this.m_TextBox_GroupNr).VisibleDynamicsValue = true;
       ((BaseObject) this.m_TextBox_GroupNr).Width = 160;
-      ((TextBase) this.m_TextBox_DrawingNr).Background = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((TextBase) this.m_TextBox_DrawingNr).Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_TextBox_DrawingNr).BlinkDynamicsValue = false;
       ((TextBase) this.m_TextBox_DrawingNr).BorderBrush = new BrushCF(Color.FromArgb(143, 164, 190), Color.Empty, FillDirection.LeftToRight);
       ((TextBase) this.m_TextBox_DrawingNr).BorderThickness = new ThicknessCF(1.0, 1.0, 1.0, 1.0);
@@ -497,7 +497,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((BaseObject) this.m_TextBox_DrawingNr).Top = 150;
       ((BaseObject) this.m_TextBox_DrawingNr).VisibleDynamicsValue = true;
       ((BaseObject) this.m_TextBox_DrawingNr).Width = 160;
-      ((TextBase) this.m_Button_OkEditFeature).Background = new BrushCF(Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, (int) byte.MaxValue), Color.Empty, FillDirection.LeftToRight);
+      ((TextBase) this.m_Button_OkEditFeature).Background = new BrushCF(Color.FromArgb(255, 255, 255), Color.Empty, FillDirection.LeftToRight);
       ((BaseObject) this.m_Button_OkEditFeature).BlinkDynamicsValue = false;
       ((TextBase) this.m_Button_OkEditFeature).BorderBrush = new BrushCF(Color.FromArgb(0, 0, 0), Color.Empty, FillDirection.LeftToRight);
       ((TextBase) this.m_Button_OkEditFeature).BorderThickness = new ThicknessCF(5.0, 5.0, 5.0, 5.0);
@@ -506,7 +506,7 @@ namespace Peldevio.ApplicationFramework.Generated
       ((FontObject) this.m_Button_OkEditFeature).FontSizePixels = 24;
       ((TextRenderableControlCF) this.m_Button_OkEditFeature).ForceTransparency = true;
       ((BaseObject) this.m_Button_OkEditFeature).Height = 64;
-      ((TextRenderableControlCF) this.m_Button_OkEditFeature).IndicatorMargin = (ThicknessCF) null;
+      ((TextRenderableControlCF) this.m_Button_OkEditFeature).IndicatorMargin = null;
       ((BaseObject) this.m_Button_OkEditFeature).Left = 1098;
       ((BaseObject) this.m_Button_OkEditFeature).Name = "m_Button_OkEditFeature";
       ((TextRenderableControlCF) this.m_Button_OkEditFeature).RequiresTransparency = true;
@@ -641,7 +641,7 @@ namespace Peldevio.ApplicationFramework.Generated
     [EditorBrowsable(EditorBrowsableState.Never)]
     public override void AddControls()
     {
-      this.Controls.Add((System.Windows.Forms.Control) this.m_ListView);
+      this.Controls.Add(this.m_ListView);
       base.AddControls();
     }
 
@@ -651,32 +651,32 @@ namespace Peldevio.ApplicationFramework.Generated
       // The EndInit calls run after all primitives are added and pair with the BeginInit calls in
       // InitializeComponent.
       base.AddDrawingPrimitives();
-      this.DrawingPrimitives.Add((object) this.m_Rectangle1);
-      this.DrawingPrimitives.Add((object) this.m_EditBox);
-      this.DrawingPrimitives.Add((object) this.m_Text_EditIdentifier);
-      this.DrawingPrimitives.Add((object) this.m_Text_SceneUnit);
-      this.DrawingPrimitives.Add((object) this.m_Rectangle);
-      this.DrawingPrimitives.Add((object) this.m_Text);
-      this.DrawingPrimitives.Add((object) this.m_Text1);
-      this.DrawingPrimitives.Add((object) this.m_Text2);
-      this.DrawingPrimitives.Add((object) this.m_Text3);
-      this.DrawingPrimitives.Add((object) this.m_Button_OkDescriptionEdit);
-      this.DrawingPrimitives.Add((object) this.m_Text4);
-      this.DrawingPrimitives.Add((object) this.m_Button_Cancel);
-      this.DrawingPrimitives.Add((object) this.m_TextBox_Value);
-      this.DrawingPrimitives.Add((object) this.m_TextBox_Tollerance);
-      this.DrawingPrimitives.Add((object) this.m_TextBox_SceneUnit);
-      this.DrawingPrimitives.Add((object) this.m_TextBox_DataNumber);
-      this.DrawingPrimitives.Add((object) this.m_TextBox_Description);
-      this.DrawingPrimitives.Add((object) this.m_TextBox_SceneNr);
-      this.DrawingPrimitives.Add((object) this.m_TextBox_GroupNr);
-      this.DrawingPrimitives.Add((object) this.m_TextBox_DrawingNr);
-      this.DrawingPrimitives.Add((object) this.m_Button_OkEditFeature);
-      this.DrawingPrimitives.Add((object) this.m_Text5);
-      this.DrawingPrimitives.Add((object) this.m_Text6);
-      this.DrawingPrimitives.Add((object) this.m_Text7);
-      this.DrawingPrimitives.Add((object) this.m_Rectangle3);
-      this.DrawingPrimitives.Add((object) this.m_Text_DisplayedProfile);
+      this.DrawingPrimitives.Add(this.m_Rectangle1);
+      this.DrawingPrimitives.Add(this.m_EditBox);
+      this.DrawingPrimitives.Add(this.m_Text_EditIdentifier);
+      this.DrawingPrimitives.Add(this.m_Text_SceneUnit);
+      this.DrawingPrimitives.Add(this.m_Rectangle);
+      this.DrawingPrimitives.Add(this.m_Text);
+      this.DrawingPrimitives.Add(this.m_Text1);
+      this.DrawingPrimitives.Add(this.m_Text2);
+      this.DrawingPrimitives.Add(this.m_Text3);
+      this.DrawingPrimitives.Add(this.m_Button_OkDescriptionEdit);
+      this.DrawingPrimitives.Add(this.m_Text4);
+      this.DrawingPrimitives.Add(this.m_Button_Cancel);
+      this.DrawingPrimitives.Add(this.m_TextBox_Value);
+      this.DrawingPrimitives.Add(this.m_TextBox_Tollerance);
+      this.DrawingPrimitives.Add(this.m_TextBox_SceneUnit);
+      this.DrawingPrimitives.Add(this.m_TextBox_DataNumber);
+      this.DrawingPrimitives.Add(this.m_TextBox_Description);
+      this.DrawingPrimitives.Add(this.m_TextBox_SceneNr);
+      this.DrawingPrimitives.Add(this.m_TextBox_GroupNr);
+      this.DrawingPrimitives.Add(this.m_TextBox_DrawingNr);
+      this.DrawingPrimitives.Add(this.m_Button_OkEditFeature);
+      this.DrawingPrimitives.Add(this.m_Text5);
+      this.DrawingPrimitives.Add(this.m_Text6);
+      this.DrawingPrimitives.Add(this.m_Text7);
+      this.DrawingPrimitives.Add(this.m_Rectangle3);
+      this.DrawingPrimitives.Add(this.m_Text_DisplayedProfile);
       ((ISupportInitialize) this.m_Text_EditIdentifier).EndInit();
       ((ISupportInitialize) this.m_Text_SceneUnit).EndInit();
       ((ISupportInitialize) this.m_Text).EndInit();
@@ -719,7 +719,7 @@ namespace Peldevio.ApplicationFramework.Generated
       this.m_Text6.Text = languageResourceManager.GetText("RecipeEdit.Text6.Text", "Tollerance:");
       this.m_Text7.Text = languageResourceManager.GetText("RecipeEdit.Text7.Text", "Data number:");
       this.m_Text_DisplayedProfile.Text = languageResourceManager.GetText("RecipeEdit.Text_DisplayedProfile.Text", "Recipe edit");
-      MultiLanguageCFExtension.ApplyResourcesOnForm((System.Windows.Forms.Form) this);
+      MultiLanguageCFExtension.ApplyResourcesOnForm(this);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -798,7 +798,7 @@ namespace Peldevio.ApplicationFramework.Generated
         this.recipieTags[index + 4].Read();
         // Groups with a null or empty identifier get no row, so a row's position in the list need
         // not match its group index.
-        if (!(this.recipieTags[index].Value == (VariantValue) null | this.recipieTags[index].Value == (VariantValue) ""))
+        if (!(this.recipieTags[index].Value == null | this.recipieTags[index].Value == (VariantValue) ""))
         {
           ListViewItem listViewItem = new ListViewItem(new string[5]
           {
@@ -812,7 +812,7 @@ namespace Peldevio.ApplicationFramework.Generated
           // and 2 end up as adjacent rows with the same color.
           if (index / 5 % 2 != 0)
             listViewItem.BackColor = Color.LightSkyBlue;
-          listViewItem.Tag = (object) index;
+          listViewItem.Tag = index;
           this.ListView.Items.Add(listViewItem);
         }
       }
@@ -833,7 +833,7 @@ namespace Peldevio.ApplicationFramework.Generated
         // four tags after it.
         this.currentFeatureIndex = (int) this.ListView.FocusedItem.Tag;
       }
-      catch (NullReferenceException ex)
+      catch (NullReferenceException)
       {
       }
     }
@@ -847,26 +847,26 @@ namespace Peldevio.ApplicationFramework.Generated
           // Writes go to offsets 1 to 4 after the identifier tag. Value and tolerance are floats,
           // scene unit and data number are ints. A parse failure stops at that field, and the
           // fields already written stay written.
-          this.recipieTags[this.currentFeatureIndex + 1].Value = (VariantValue) float.Parse(this.TextBox_Value.Text);
-          this.recipieTags[this.currentFeatureIndex + 2].Value = (VariantValue) float.Parse(this.TextBox_Tollerance.Text);
-          this.recipieTags[this.currentFeatureIndex + 3].Value = (VariantValue) int.Parse(this.TextBox_SceneUnit.Text);
-          this.recipieTags[this.currentFeatureIndex + 4].Value = (VariantValue) int.Parse(this.TextBox_DataNumber.Text);
+          this.recipieTags[this.currentFeatureIndex + 1].Value = float.Parse(this.TextBox_Value.Text);
+          this.recipieTags[this.currentFeatureIndex + 2].Value = float.Parse(this.TextBox_Tollerance.Text);
+          this.recipieTags[this.currentFeatureIndex + 3].Value = int.Parse(this.TextBox_SceneUnit.Text);
+          this.recipieTags[this.currentFeatureIndex + 4].Value = int.Parse(this.TextBox_DataNumber.Text);
         }
-        catch (ArgumentNullException ex)
+        catch (ArgumentNullException)
         {
-          int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+          MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
         }
-        catch (FormatException ex)
+        catch (FormatException)
         {
-          int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+          MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
         }
-        catch (ArgumentException ex)
+        catch (ArgumentException)
         {
-          int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+          MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
         }
-        catch (OverflowException ex)
+        catch (OverflowException)
         {
-          int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+          MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
         }
         // Blocks the UI thread for 100 ms before updateList reads every tag back.
         Thread.Sleep(100);
@@ -879,7 +879,7 @@ namespace Peldevio.ApplicationFramework.Generated
       }
       else
       {
-        int num = (int) MessageBox.Show("Select a feature in the list to edit");
+        MessageBox.Show("Select a feature in the list to edit");
       }
     }
 
@@ -889,29 +889,29 @@ namespace Peldevio.ApplicationFramework.Generated
       {
         // The drawing number is written as text, while group and scene must parse as ints. If
         // group or scene fails, the message is shown and nothing is saved, exported or reloaded.
-        Globals.Tags.Application_gvlProfileRecipes_loadedProfile_drawingNo.Value = (VariantValue) this.TextBox_DrawingNr.Text;
-        Globals.Tags.Application_gvlProfileRecipes_loadedProfile_group.Value = (VariantValue) int.Parse(this.TextBox_GroupNr.Text);
-        Globals.Tags.Application_gvlProfileRecipes_loadedProfile_scene.Value = (VariantValue) int.Parse(this.TextBox_SceneNr.Text);
-        Globals.Tags.Application_gvlProfileRecipes_loadedProfile_description.Value = (VariantValue) this.TextBox_Description.Text;
+        Globals.Tags.Application_gvlProfileRecipes_loadedProfile_drawingNo.Value = this.TextBox_DrawingNr.Text;
+        Globals.Tags.Application_gvlProfileRecipes_loadedProfile_group.Value = int.Parse(this.TextBox_GroupNr.Text);
+        Globals.Tags.Application_gvlProfileRecipes_loadedProfile_scene.Value = int.Parse(this.TextBox_SceneNr.Text);
+        Globals.Tags.Application_gvlProfileRecipes_loadedProfile_description.Value = this.TextBox_Description.Text;
       }
-      catch (ArgumentNullException ex)
+      catch (ArgumentNullException)
       {
-        int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+        MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
         return;
       }
-      catch (FormatException ex)
+      catch (FormatException)
       {
-        int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+        MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
         return;
       }
-      catch (ArgumentException ex)
+      catch (ArgumentException)
       {
-        int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+        MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
         return;
       }
-      catch (OverflowException ex)
+      catch (OverflowException)
       {
-        int num = (int) MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
+        MessageBox.Show("Unable to parse '{0}'.", this.TextBox_Tollerance.Text);
         return;
       }
       // Save, export and reload all use the latest loaded recipe name. Saving comes first so the
@@ -921,9 +921,9 @@ namespace Peldevio.ApplicationFramework.Generated
       Globals.RecipeProfile.LoadRecipe(Globals.Tags.SystemTagLatestLoadedRecipeName.Value.String);
       // A 100 ms pulse on the load-recipe tag. It always ends false, so each Done press produces a
       // new false-to-true change.
-      Globals.Tags.Application_gvlHMI_HMI_loadRecipe.Value = (VariantValue) true;
+      Globals.Tags.Application_gvlHMI_HMI_loadRecipe.Value = true;
       Thread.Sleep(100);
-      Globals.Tags.Application_gvlHMI_HMI_loadRecipe.Value = (VariantValue) false;
+      Globals.Tags.Application_gvlHMI_HMI_loadRecipe.Value = false;
       Globals.RecipeProfileScreen.Show();
     }
 
