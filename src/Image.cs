@@ -786,9 +786,9 @@ namespace Peldevio.ApplicationFramework.Generated
         private void deleteAllFiles(String path)
         {
             System.IO.DirectoryInfo di = new DirectoryInfo(path);
-            foreach (FileInfo files in di.GetFiles())
+            foreach (FileInfo file in di.GetFiles())
             {
-                System.IO.File.Delete(files.FullName);
+                System.IO.File.Delete(file.FullName);
             }
         }
 
@@ -827,8 +827,8 @@ namespace Peldevio.ApplicationFramework.Generated
             
             List<String> tagNames = new List<string>();
             List<String> tagValues = new List<string>();
-            List<String> tagUpperLimits = new List<string>();
-            List<String> tagLowerLimits = new List<string>();
+            List<String> tagSpecifiedValues = new List<string>();
+            List<String> tagTolerances = new List<string>();
 
             for (int i = 0; i < profileTags.Count; i++)
             {
@@ -838,20 +838,20 @@ namespace Peldevio.ApplicationFramework.Generated
                 if (profileTags[i].Value != 0.0)
                 {
                     // Each profile tag owns five consecutive recipe tags: 5*i is the name, +1 the
-                    // upper limit and +2 the lower limit. For tag 3 these are recipe tags 15, 16
+                    // specified value and +2 the tolerance. For tag 3 these are recipe tags 15, 16
                     // and 17. recipeTags needs at least 5*profileTags.Count - 2 entries.
                     recipeTags[5 * i].Read();
-                    tagNames.Add(((String)recipeTags[5 * i].Value));
+                    tagNames.Add(recipeTags[5 * i].Value);
                     // Decimal commas become points so that ',' stays free as the field separator
                     // in profiles.txt.
                     tagValues.Add(profileTags[i].Value.ToString().Replace(',', '.'));
                     recipeTags[(5*i) + 1].Read();
-                    tagUpperLimits.Add(recipeTags[(5*i) + 1].Value.ToString().Replace(',', '.'));
+                    tagSpecifiedValues.Add(recipeTags[(5*i) + 1].Value.ToString().Replace(',', '.'));
                     recipeTags[(5*i) + 2].Read();
-                    tagLowerLimits.Add(recipeTags[(5*i) + 2].Value.ToString().Replace(',', '.'));
+                    tagTolerances.Add(recipeTags[(5*i) + 2].Value.ToString().Replace(',', '.'));
                 }
             }
-            Profile profile = new Profile(imagePaths, tagNames.ToArray(), tagValues.ToArray(), tagUpperLimits.ToArray(), tagLowerLimits.ToArray());
+            Profile profile = new Profile(imagePaths, tagNames.ToArray(), tagValues.ToArray(), tagSpecifiedValues.ToArray(), tagTolerances.ToArray());
             if(!profile.getResult())
             {
                 // Only sets the alarm on a fail and never clears it here.
@@ -867,12 +867,12 @@ namespace Peldevio.ApplicationFramework.Generated
         /// Returns the full path of the file whose name sorts last ordinally, which is the newest
         /// only if file names sort by time. It returns "" when the folder is empty or missing.
         /// </summary>
-        private String getNewestImage(String filePath)
+        private String getNewestImage(String folderPath)
         {
             String filename = "";
             try
             {
-                System.IO.DirectoryInfo directoryInfo = new System.IO.DirectoryInfo(filePath);
+                System.IO.DirectoryInfo directoryInfo = new System.IO.DirectoryInfo(folderPath);
                 System.IO.FileInfo[] fileinfo;
                 fileinfo = directoryInfo.GetFiles();
                 System.Array.Sort<System.IO.FileInfo>(fileinfo, delegate(System.IO.FileInfo f1, System.IO.FileInfo f2) { return f1.Name.CompareTo(f2.Name); });
@@ -1135,8 +1135,8 @@ namespace Peldevio.ApplicationFramework.Generated
                 String[] imagePaths = profiles[j].getFilePaths();
                 String[] identifiers = profiles[j].getIdentifiers();
                 String[] measurements = profiles[j].getMesurements();
-                String[] measurementsUpper = profiles[j].getSpecified();
-                String[] measurementsLower = profiles[j].getTollerance();
+                String[] specified = profiles[j].getSpecified();
+                String[] tolerances = profiles[j].getTollerance();
 
             
                 for (int i = 0; i < imagePaths.Length; i++)
@@ -1154,14 +1154,14 @@ namespace Peldevio.ApplicationFramework.Generated
                     data = data + measurements[i] + ",";
                 }
                 data = data + "§";
-                for (int i = 0; i < measurementsUpper.Length; i++)
+                for (int i = 0; i < specified.Length; i++)
                 {
-                    data = data + measurementsUpper[i] + ",";
+                    data = data + specified[i] + ",";
                 }
                 data = data + "§";
-                for (int i = 0; i < measurementsLower.Length; i++)
+                for (int i = 0; i < tolerances.Length; i++)
                 {
-                    data = data + measurementsLower[i] + ",";
+                    data = data + tolerances[i] + ",";
                 }
                 // ';' closes one profile record. It must come after all five fields.
                 data = data + ";";
