@@ -248,7 +248,7 @@ namespace Peldevio.ApplicationFramework.Generated
             this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.Name = "QualetyControllVision_AlarmItem_FaultInMesuredProfile";
             this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.OutputDevices = null;
             this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.RepeatCount = false;
-            this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.TriggerValue = (object)true;
+            this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.TriggerValue = true;
             // Subscribed before the item joins the group, so the handler is in place before
             // EndInit runs and before the group is added to AlarmGroups.
             this.QualetyControllVision_AlarmItem_FaultInMesuredProfile.AlarmActive += new System.EventHandler(this.QualetyControllVision_AlarmItem_FaultInMesuredProfile_AlarmActive);

@@ -9,7 +9,6 @@ using Peldevio.ApplicationFramework.Tools.MultiLanguage;
 using Peldevio.ApplicationFramework.Tools;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
 using Peldevio.ApplicationFramework.Interfaces;
-using N6 = Peldevio.ApplicationFramework.Generated;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
@@ -80,7 +79,7 @@ namespace Peldevio.ApplicationFramework.Generated
         [EditorBrowsable( EditorBrowsableState.Never )]
         private void ApplyLanguageInternal()
         {
-            MultiLanguageResourceManager multiLanguageResourceManager = new MultiLanguageResourceManager( typeof(N6.GetRecipeTags) );
+            MultiLanguageResourceManager multiLanguageResourceManager = new MultiLanguageResourceManager( typeof(GetRecipeTags) );
  		}
 
 		/// <summary>
